@@ -1,12 +1,11 @@
 using Rendazo.ApplicationModel.Controls;
 using Rendazo.ApplicationModel.Services;
-using Rendazo.MeinGeld.DatabaseAccess.UnitOfWorkInterfaces;
 using Rendazo.MeinGeld.Services.Base;
 using Rendazo.MeinGeld.Services.Base.Interfaces;
 using Rendazo.UI.Controls;
 using Rendazo.Utils.Classes;
 using Rendazo.Utils.Interfaces;
-using Microsoft.Practices.Unity;
+using Unity;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
