@@ -25,6 +25,7 @@ namespace Rendazo.MeinGeld.Services.Hinweise.Tests
       Directory.CreateDirectory(_manager.ExecutingDirectory);
       File.WriteAllText(Path.Combine(_manager.ExecutingDirectory, "Hinweise.de.xml"), "<Hinweise>" + string.Concat(hinweise) + "</Hinweise>");
       Provider.Add(new HinweisProvider(_manager));
+      Directory.Delete(_manager.ExecutingDirectory, true);
     }
 
     private static string Hinweis(int id, string haupt, string weitere = "")
