@@ -1,7 +1,6 @@
 using Rendazo.MeinGeld.Services.Base;
 using Rendazo.MeinGeld.Services.Base.Interfaces;
 using System;
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
@@ -14,9 +13,6 @@ namespace Rendazo.MeinGeld.Services.Hinweise.Tests
 {
   public class HinweisProviderTests
   {
-    // HinweisProvider.Instance ist statisch und der Finalizer löscht es: jeder Provider bleibt erreichbar
-    private static readonly List<HinweisProvider> Provider = new List<HinweisProvider>();
-
     private readonly TestHinweisManager _manager = new TestHinweisManager();
 
     private void Lade(params string[] hinweise)
@@ -24,7 +20,7 @@ namespace Rendazo.MeinGeld.Services.Hinweise.Tests
       _manager.ExecutingDirectory = Path.Combine(Path.GetTempPath(), "Hinweise" + Guid.NewGuid().ToString("N"));
       Directory.CreateDirectory(_manager.ExecutingDirectory);
       File.WriteAllText(Path.Combine(_manager.ExecutingDirectory, "Hinweise.de.xml"), "<Hinweise>" + string.Concat(hinweise) + "</Hinweise>");
-      Provider.Add(new HinweisProvider(_manager));
+      new HinweisProvider(_manager);
       Directory.Delete(_manager.ExecutingDirectory, true);
     }
 
@@ -36,7 +32,10 @@ namespace Rendazo.MeinGeld.Services.Hinweise.Tests
     [Fact]
     public void Laden_LiestKatalogUndSetztProduktParameter()
     {
+      Lade(Hinweis(7, "Erster Provider"));
       Lade(Hinweis(7, "@Produkt@|@ProduktKurz@|@ProduktLang@"));
+      GC.Collect();
+      GC.WaitForPendingFinalizers();
 
       Assert.Equal("MeinGeld Plus|Geld|MeinGeld", HinweisProvider.GetText(7));
     }
@@ -45,7 +44,7 @@ namespace Rendazo.MeinGeld.Services.Hinweise.Tests
     public void MitgelieferterKatalog_LiegtImAusgabeordnerMitIdNamenAusHinweisKonstanten()
     {
       _manager.ExecutingDirectory = AppDomain.CurrentDomain.BaseDirectory;
-      Provider.Add(new HinweisProvider(_manager));
+      new HinweisProvider(_manager);
 
       Assert.Equal(nameof(HinweisKonstanten.HOnlinecenterAuftraegeBeimBeenden), XmlHinweis.GetHinweis(HinweisKonstanten.HOnlinecenterAuftraegeBeimBeenden).IdName);
       Assert.Equal(nameof(HinweisKonstanten.HKeinUpdateVerfuegbar), XmlHinweis.GetHinweis(HinweisKonstanten.HKeinUpdateVerfuegbar).IdName);

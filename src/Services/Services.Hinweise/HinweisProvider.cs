@@ -129,7 +129,10 @@ namespace Rendazo.MeinGeld.Services.Hinweise
     /// </summary>
     ~HinweisProvider()
     {
-      Instance = null;
+      if (Instance == this)
+      {
+        Instance = null;
+      }
     }
 
     /// <summary>
@@ -251,6 +254,7 @@ namespace Rendazo.MeinGeld.Services.Hinweise
           var result = _manager.TryGetResult(hinweisId, out hintFound);
           if (hintFound)
           {
+            _aktuelleParameter.Clear();
             return result ?? 1;
           }
         }
